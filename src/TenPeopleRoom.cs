@@ -234,9 +234,7 @@ namespace test_ver2
 
         private void Out_button_Click(object sender, EventArgs e)
         {
-            // The first guest box's text is passed to the next screen, not the host name held in
-            // str[0].
-            begin begin = new begin(usertextBox1.Text);
+            begin begin = new begin(str[0]);
             this.Hide();
             begin.Show();
             // The form is hidden first, then disposed, because the new screen replaces it. Nothing
