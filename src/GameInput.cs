@@ -12,7 +12,6 @@ namespace test_ver2
     /// </summary>
     public class GameInput : Form
     {
-        private Label[] users;
         private TextBox[] numbertextBoxes;
         private Label notice;
         private Button submit_button;
@@ -73,7 +72,6 @@ namespace test_ver2
 
         private void InitializeComponent(int count)
         {
-            this.users = new Label[count];
             this.numbertextBoxes = new TextBox[count];
             this.notice = new Label();
             this.submit_button = new Button();
@@ -82,17 +80,17 @@ namespace test_ver2
 
             for (int i = 0; i < count; i++)
             {
-                this.users[i] = new Label();
-                this.users[i].Location = new Point(30, 23 + 35 * i);
-                this.users[i].Name = "user" + (i + 1).ToString();
-                this.users[i].Size = new Size(120, 21);
-                this.users[i].Text = names[i];
+                Label user = new Label();
+                user.Location = new Point(30, 23 + 35 * i);
+                user.Name = "user" + (i + 1).ToString();
+                user.Size = new Size(120, 21);
+                user.Text = names[i];
                 this.numbertextBoxes[i] = new TextBox();
                 this.numbertextBoxes[i].Location = new Point(160, 20 + 35 * i);
                 this.numbertextBoxes[i].Name = "numbertextBox" + (i + 1).ToString();
                 this.numbertextBoxes[i].Size = new Size(77, 21);
                 this.numbertextBoxes[i].TabIndex = i;
-                this.Controls.Add(this.users[i]);
+                this.Controls.Add(user);
                 this.Controls.Add(this.numbertextBoxes[i]);
             }
             int y = 20 + 35 * count;
