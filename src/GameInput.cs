@@ -39,16 +39,16 @@ namespace test_ver2
                 }
             }
             double golden = numbers.Average() * 0.618;
-            double nearest = numbers.Min(n => Math.Abs(n - golden));
-            double farthest = numbers.Max(n => Math.Abs(n - golden));
+            double[] distances = numbers.Select(n => Math.Abs(n - golden)).ToArray();
+            double nearest = distances.Min();
+            double farthest = distances.Max();
             for (int i = 0; i < numbers.Length; i++)
             {
-                double distance = Math.Abs(numbers[i] - golden);
-                if (distance == nearest)
+                if (distances[i] == nearest)
                 {
                     scores[i] += scores.Length;
                 }
-                else if (distance == farthest)
+                else if (distances[i] == farthest)
                 {
                     scores[i] -= 2;
                 }
