@@ -74,6 +74,7 @@ namespace test_ver2
         private void Return_button_Click(object sender, EventArgs e)
         {
             Pattern form3 = new Pattern(this.user1.Text);
+            this.Hide();
         }
     }
 }

@@ -196,6 +196,7 @@ namespace test_ver2.Tests
             TenGameOver over = new TenGameOver(1, message);
             over.Show();
             Control<Button>(over, "return_button").PerformClick();
+            Assert.False(over.Visible);
             ClosingModals(() => Control<Button>(Opened<Pattern>(), "ten_button").PerformClick());
             Assert.Equal("p0", Control<Label>(Opened<TenPeopleRoom>(), "user1").Text);
         }
