@@ -11,12 +11,12 @@ namespace test_ver2
         /// that player's score. A smaller array throws IndexOutOfRangeException while the form is
         /// being built.
         /// </summary>
-        public TenGameOver(int officedate,string[,] message)
+        public TenGameOver(int rounds,string[,] message)
         {
             InitializeComponent();
             // Must run after InitializeComponent, which creates the label and sets its placeholder
             // text.
-            notice.Text = "总共" + officedate.ToString()+"局";
+            notice.Text = "总共" + rounds.ToString()+"局";
             inputmessage(message);
 
         }
