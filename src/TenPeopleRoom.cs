@@ -65,7 +65,7 @@ namespace test_ver2
             this.Show();
             MessageBox.Show("非注册用户无法进行积分，若欲参与总排名请提前注册");
         }
-        private void TenPopleRoom_Load(object sender, EventArgs e)
+        private void TenPeopleRoom_Load(object sender, EventArgs e)
         {
             // The path is relative to the working directory; if the file is missing,
             // Image.FromFile throws and the form fails during load.
@@ -487,7 +487,7 @@ namespace test_ver2
             this.MaximumSize = new Size(1040, 726);
             this.Name = "TenPeopleRoom";
             this.Text = "黄金点小游戏";
-            this.Load += new EventHandler(this.TenPopleRoom_Load);
+            this.Load += new EventHandler(this.TenPeopleRoom_Load);
             ((ISupportInitialize)(this.pictureBox1)).EndInit();
             ((ISupportInitialize)(this.pictureBox2)).EndInit();
             ((ISupportInitialize)(this.pictureBox3)).EndInit();
