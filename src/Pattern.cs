@@ -21,7 +21,7 @@ namespace test_ver2
 
         private void Ten_button_Click(object sender, EventArgs e)
         {
-            TenPeopleRoom tenPeopleRoom = new TenPeopleRoom(this.username);
+            new TenPeopleRoom(this.username);
             this.Hide();
         }
 

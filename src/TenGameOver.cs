@@ -52,28 +52,23 @@ namespace test_ver2
             // still cannot grow past MaximumSize (1040 x 726).
             Image myimage = Image.FromFile("background-clear.png");
             this.BackgroundImage = myimage;
-            int newWidth = myimage.Width;
-            int newHeight = myimage.Height;
-            Size size1 = new Size(newWidth, newHeight);
-            this.Size = size1;
+            this.Size = myimage.Size;
         }
 
         private void GroupBox2_Paint(object sender, PaintEventArgs e)
         {
-            Color groupBox2Color = Color.FromArgb(163, 169, 206);
             // Clearing the whole group box surface also paints over its border and caption.
-            e.Graphics.Clear(groupBox2Color);
+            e.Graphics.Clear(Color.FromArgb(163, 169, 206));
         }
 
         private void GroupBox1_Paint(object sender, PaintEventArgs e)
         {
-            Color groupBox1Color = Color.FromArgb(163, 169, 206);
-            e.Graphics.Clear(groupBox1Color);
+            e.Graphics.Clear(Color.FromArgb(163, 169, 206));
         }
 
         private void Return_button_Click(object sender, EventArgs e)
         {
-            Pattern form3 = new Pattern(this.user1.Text);
+            new Pattern(this.user1.Text);
             this.Hide();
         }
     }

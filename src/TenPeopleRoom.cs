@@ -71,13 +71,10 @@ namespace test_ver2
             // Image.FromFile throws and the form fails during load.
             Image img = Image.FromFile("background-clear.png");
             this.BackgroundImage = img;
-            int width = img.Width;
-            int heigth = img.Height;
-            Size size = new Size(width, heigth);
             // This sets the outer window size, borders included, to the image's pixel size,
             // replacing ClientSize from InitializeComponent; MaximumSize still caps it at
             // 1040x726.
-            this.Size = size;
+            this.Size = img.Size;
         }
         /// <summary>
         /// Enter clears the box only when it still shows the placeholder, so typed names survive a

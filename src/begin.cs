@@ -21,7 +21,7 @@ namespace test_ver2
 
         private void Start_button_Click(object sender, EventArgs e)
         {
-            Pattern pattern = new Pattern(this.usernametextBox.Text);
+            new Pattern(this.usernametextBox.Text);
             this.Hide();
         }
 
