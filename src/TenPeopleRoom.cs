@@ -223,8 +223,8 @@ namespace test_ver2
             str[8] = usertextBox8.Text;
             str[9] = usertextBox9.Text;
             // Boxes the player never touched still hold the placeholder text, not an empty string,
-            // and are passed on as that text; the 10 matches the array length.
-            GameInput gameInput = new GameInput(str, 10);
+            // and are passed on as that text.
+            GameInput gameInput = new GameInput(str, str.Length);
             this.Hide();
             gameInput.Show();
         }
