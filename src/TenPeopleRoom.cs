@@ -52,14 +52,14 @@ namespace test_ver2
         /// Slot 0 holds the host; slots 1-9 are filled from the nine text boxes in
         /// Enter_button_Click, so all ten entries are set only after that click.
         /// </summary>
-        string[] str = new string[10];
+        string[] names = new string[10];
         private IContainer components = null;
 
         public TenPeopleRoom(string username)
         {
             InitializeComponent();
             this.user1.Text = username;
-            str[0] = username;
+            names[0] = username;
             // The form is shown before the notice, so the modal box appears over an already
             // visible lobby.
             this.Show();
@@ -213,25 +213,25 @@ namespace test_ver2
      
         private void Enter_button_Click(object sender, EventArgs e)
         {
-            str[1] = usertextBox1.Text;
-            str[2] = usertextBox2.Text;
-            str[3] = usertextBox3.Text;
-            str[4] = usertextBox4.Text;
-            str[5] = usertextBox5.Text;
-            str[6] = usertextBox6.Text;
-            str[7] = usertextBox7.Text;
-            str[8] = usertextBox8.Text;
-            str[9] = usertextBox9.Text;
+            names[1] = usertextBox1.Text;
+            names[2] = usertextBox2.Text;
+            names[3] = usertextBox3.Text;
+            names[4] = usertextBox4.Text;
+            names[5] = usertextBox5.Text;
+            names[6] = usertextBox6.Text;
+            names[7] = usertextBox7.Text;
+            names[8] = usertextBox8.Text;
+            names[9] = usertextBox9.Text;
             // Boxes the player never touched still hold the placeholder text, not an empty string,
             // and are passed on as that text.
-            GameInput gameInput = new GameInput(str, str.Length);
+            GameInput gameInput = new GameInput(names, names.Length);
             this.Hide();
             gameInput.Show();
         }
 
         private void Out_button_Click(object sender, EventArgs e)
         {
-            begin begin = new begin(str[0]);
+            begin begin = new begin(names[0]);
             this.Hide();
             begin.Show();
             // The form is hidden first, then disposed, because the new screen replaces it. Nothing
